@@ -9,7 +9,7 @@ namespace GTA.Native
     /// or empty strings are not rejected here. Each [Obsolete] member keeps an older name and must
     /// call the same hash as its current counterpart, so a change to one belongs in both.
     /// </summary>
-    public static class NativeInvoker
+    public static partial class NativeInvoker
     {
 
 		#region Misc

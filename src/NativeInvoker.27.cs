@@ -10,7 +10,7 @@ namespace GTA.Native
     /// When a hash or parameter list changes, change both methods together, or the old name will
     /// quietly call something different.
     /// </summary>
-    public static class NativeInvoker
+    public static partial class NativeInvoker
     {
         /// <summary>
         /// This is the only method in this class that calls NETWORK_EARN_UPGRADE_ARCADE, and there

@@ -6,7 +6,7 @@ namespace GTA.Native
 	/// Provides general native calls.
 	/// These are not specific to a category, hence the completely self-explanatory "Invoker" name.
 	/// </summary>
-	public static class NativeInvoker
+	public static partial class NativeInvoker
 	{
 		// Script
 
