@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using GTA.Native;
 using Xunit;
 
 namespace GTA.Native.Tests
@@ -60,7 +59,6 @@ namespace GTA.Native.Tests
 			if (type == typeof(bool)) return ((position >> pass) & 1) == 1;
 			if (type == typeof(int)) return number;
 			if (type == typeof(uint)) return (uint)number;
-			if (type == typeof(long)) return (long)number;
 			if (type == typeof(float)) return number + 0.5f;
 			if (type == typeof(nint)) return (nint)number;
 			if (type == typeof(string)) return $"text{position}";
@@ -74,7 +72,7 @@ namespace GTA.Native.Tests
 		// their handles.
 		static object Received(object value) => value switch
 		{
-			int or uint or long => Convert.ToInt64(value),
+			int or uint => Convert.ToInt64(value),
 			nint number => (long)number,
 			Pointer pointer => (long)Pointer.Unbox(pointer),
 			Entity entity => (long)entity.Handle,
