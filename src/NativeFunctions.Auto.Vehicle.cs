@@ -320,10 +320,8 @@ namespace GTA.Native {
 		public static void CLEAR_VEHICLE_ROUTE_HISTORY (Vehicle vehicle) {
 			 Function.Call(Hash.CLEAR_VEHICLE_ROUTE_HISTORY, vehicle);
 		 }
-		public static Vehicle DOES_VEHICLE_EXIST_WITH_DECORATOR (string decorator) {
-			// The result is read as a Vehicle rather than a bool, so callers get a vehicle value
-			// back and not a yes/no answer.
-			return Function.Call<Vehicle>(Hash.DOES_VEHICLE_EXIST_WITH_DECORATOR, decorator);
+		public static bool DOES_VEHICLE_EXIST_WITH_DECORATOR (string decorator) {
+			return Function.Call<bool>(Hash.DOES_VEHICLE_EXIST_WITH_DECORATOR, decorator);
 		}
 		public static void SET_VEHICLE_AI_CAN_USE_EXCLUSIVE_SEATS (Vehicle vehicle, bool toggle) {
 			 Function.Call(Hash.SET_VEHICLE_AI_CAN_USE_EXCLUSIVE_SEATS, vehicle, toggle);

@@ -54,6 +54,7 @@ namespace GTA.Native.Tests
 			{ "STREAMING", Hash.HAS_MODEL_LOADED, [0x2000u], a => (uint)a[0] == 0x2000u, () => NativeInvoker.HAS_MODEL_LOADED(0x2000u), true },
 			{ "TASK", Hash.GET_SCRIPTED_COVER_POINT_COORDS, [0x9000L], a => new Vector3((long)a[0] / 4096f, 1, 2), () => NativeInvoker.GET_SCRIPTED_COVER_POINT_COORDS(0x9000), new Vector3(9, 1, 2) },
 			{ "VEHICLE", Hash.CREATE_VEHICLE, [0x3000u, 1f, 2f, 3f, 180f, false, true, false], a => (int)(float)a[4] + ((bool)a[6] ? 500 : 0), () => NativeInvoker.CREATE_VEHICLE(0x3000u, 1, 2, 3, 180, false, true, false), 680 },
+			{ "VEHICLE", Hash.DOES_VEHICLE_EXIST_WITH_DECORATOR, ["owner"], a => ((string)a[0]).Length == 5, () => NativeInvoker.DOES_VEHICLE_EXIST_WITH_DECORATOR("owner"), true },
 			{ "WATER", Hash.GET_DEEP_OCEAN_SCALER, [], a => 0.75f, () => NativeInvoker.GET_DEEP_OCEAN_SCALER(), 0.75f },
 			{ "WEAPON", Hash.GET_CURRENT_PED_WEAPON_ENTITY_INDEX, [44, 0L], a => (int)a[0] + 7, () => NativeInvoker.GET_CURRENT_PED_WEAPON_ENTITY_INDEX(new Ped(44), IntPtr.Zero), 51 },
 		};
